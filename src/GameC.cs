@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GameC : MonoBehaviour
+{
+    void Awake()
+    {
+        Main.Game = this;
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MainC : MonoBehaviour
+{
+    void Awake()
+    {
+        Main.Instance = this;
+    }
+}
