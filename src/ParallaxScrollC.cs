@@ -8,8 +8,7 @@ public class ParallaxScrollC : MonoBehaviour
     void Awake()
     {
         Renderer renderer = GetComponent<Renderer>();
-        material = renderer.material;
-        material = Instantiate(material);
+        material = Instantiate(renderer.material);
         renderer.material = material;
     }
 
